@@ -71,10 +71,8 @@ public class CustomDemoScriptHandler : MonoBehaviour {
 
     public void recordLogs()
     {
-        // The number is logged before the increment, so the first entry is tagged 0 while the
-        // label reads 1.
-        AdsManager.adsManager.recordUnityLogs("Logs Recorded Number + "+LogNumber);
         LogNumber++;
+        AdsManager.adsManager.recordUnityLogs("Logs Recorded Number + "+LogNumber);
         logsRecorded.text = "Logs Recorded: "+LogNumber;
     }
 
