@@ -159,7 +159,7 @@ public class iTween : MonoBehaviour
 	/// </summary>
 	private void Begin()
 	{
-		if (Engine.time < this.startTime + this.delay)
+		if (!Engine.Due(this.startTime + this.delay))
 		{
 			return;
 		}
@@ -219,7 +219,7 @@ public class iTween : MonoBehaviour
 		}
 		LoopType loop = this.args.ContainsKey("looptype") ? (LoopType)this.args["looptype"] : LoopType.none;
 		// The same sum as a coroutine's WaitForSeconds, so both end in the same frame.
-		bool ended = Engine.time >= this.startTime + this.delay + this.duration;
+		bool ended = Engine.Due(this.startTime + this.delay + this.duration);
 		double elapsed = Engine.time - this.startTime - this.delay;
 		float percent;
 		if (loop == LoopType.none || this.duration <= 0.0)

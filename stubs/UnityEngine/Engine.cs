@@ -114,7 +114,7 @@ namespace UnityEngine
 			ForEachScript(script => Call(script, "Update"));
 			foreach (Coroutine coroutine in coroutines.ToArray())
 			{
-				if (!coroutine.finished && time >= coroutine.resumeAt)
+				if (!coroutine.finished && Due(coroutine.resumeAt))
 				{
 					coroutine.Resume();
 				}
@@ -122,7 +122,7 @@ namespace UnityEngine
 			coroutines.RemoveAll(c => c.finished);
 			foreach (Pending invoke in invokes.ToArray())
 			{
-				if (time >= invoke.at)
+				if (Due(invoke.at))
 				{
 					invokes.Remove(invoke);
 					Call(invoke.owner, invoke.method);
@@ -181,6 +181,15 @@ namespace UnityEngine
 				}
 			}
 			StartAll();
+		}
+
+		/// <summary>
+		/// Whether game time has reached that moment; a sum of frame times may fall short of a
+		/// whole number by a rounding error, which does not count.
+		/// </summary>
+		internal static bool Due(double at)
+		{
+			return time >= at - 1e-9;
 		}
 
 		internal static void Wake(MonoBehaviour script)
