@@ -323,7 +323,7 @@ public class iTweenPath : MonoBehaviour
 
 	public static Vector3[] GetPath(string requestedName)
 	{
-		foreach (GameObject go in Engine.Objects)
+		foreach (GameObject go in Engine.objects)
 		{
 			iTweenPath found = go.GetComponent<iTweenPath>();
 			if (found != null && found.pathName == requestedName)

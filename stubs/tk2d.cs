@@ -104,22 +104,9 @@ public class tk2dTextMesh : MonoBehaviour
 	}
 }
 
-public class tk2dSpriteAnimator : MonoBehaviour
+public class tk2dSpriteAnimator : PlayingComponent
 {
-	public bool Playing { get; private set; }
-
-	public void Play()
+	public tk2dSpriteAnimator() : base("animating")
 	{
-		this.Playing = true;
-	}
-
-	public void Stop()
-	{
-		this.Playing = false;
-	}
-
-	internal override string Show()
-	{
-		return this.Playing ? "animating" : null;
 	}
 }

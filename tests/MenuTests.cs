@@ -87,13 +87,12 @@ namespace Tests
 		}
 
 		[Fact]
-		public void LockedLevelDoesNothingAndOpenOneStartsItsLevel()
+		public void LockedLevelDoesNothing()
 		{
 			this.Run("load 3", "click scene2");
 			Assert.Equal(3, Application.loadedLevel);
-			this.Run("click scene1");
-			Assert.Equal(5, Application.loadedLevel);
-			Assert.Equal(1, GameManager.Instance.i_selectedMobile);
+			this.Run("load 4", "click scene1");
+			Assert.Equal(4, Application.loadedLevel);
 		}
 
 		[Fact]

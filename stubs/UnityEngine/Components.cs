@@ -36,8 +36,19 @@ namespace UnityEngine
 		}
 	}
 
-	public class AudioSource : Component
+	/// <summary>
+	/// Play, Stop and isPlaying: playing from Play until Stop. What it shows while playing is
+	/// given by the kind.
+	/// </summary>
+	public abstract class PlayingComponent : Component
 	{
+		private readonly string shown;
+
+		protected PlayingComponent(string shown)
+		{
+			this.shown = shown;
+		}
+
 		public bool isPlaying { get; private set; }
 
 		public void Play()
@@ -52,27 +63,21 @@ namespace UnityEngine
 
 		internal override string Show()
 		{
-			return this.isPlaying ? "sound playing" : null;
+			return this.isPlaying ? this.shown : null;
 		}
 	}
 
-	public class ParticleSystem : Component
+	public class AudioSource : PlayingComponent
 	{
-		public bool isPlaying { get; private set; }
-
-		public void Play()
+		public AudioSource() : base("sound playing")
 		{
-			this.isPlaying = true;
 		}
+	}
 
-		public void Stop()
+	public class ParticleSystem : PlayingComponent
+	{
+		public ParticleSystem() : base("particles playing")
 		{
-			this.isPlaying = false;
-		}
-
-		internal override string Show()
-		{
-			return this.isPlaying ? "particles playing" : null;
 		}
 	}
 

@@ -49,14 +49,6 @@ namespace UnityEngine
 		}
 
 		/// <summary>
-		/// The objects of the loaded scene, alive or hidden, in the order they were made.
-		/// </summary>
-		public static IEnumerable<GameObject> Objects
-		{
-			get { return objects.ToArray(); }
-		}
-
-		/// <summary>
 		/// Presses on an object at a world point: its scripts get OnMouseDown next frame and
 		/// OnMouseDrag every frame after it, until Release.
 		/// </summary>
@@ -87,7 +79,8 @@ namespace UnityEngine
 
 		public static void Run(double seconds)
 		{
-			for (int i = 0; i < Math.Max(1, (int)Math.Round(seconds / FrameTime)); i++)
+			int frames = Math.Max(1, (int)Math.Round(seconds / FrameTime));
+			for (int i = 0; i < frames; i++)
 			{
 				Frame();
 			}
