@@ -43,6 +43,8 @@ public class iTween : MonoBehaviour
 
 	private Vector3[] path;
 
+	private float pathLength;
+
 	/// <summary>
 	/// Keys in any letter case; values as given.
 	/// </summary>
@@ -180,11 +182,11 @@ public class iTween : MonoBehaviour
 		{
 			this.path = new[] { this.from }.Concat((Vector3[])this.args["path"]).ToArray();
 			this.to = this.path[this.path.Length - 1];
-			distance = 0f;
 			for (int i = 1; i < this.path.Length; i++)
 			{
-				distance += (this.path[i] - this.path[i - 1]).magnitude;
+				this.pathLength += (this.path[i] - this.path[i - 1]).magnitude;
 			}
+			distance = this.pathLength;
 		}
 		this.duration = this.args.ContainsKey("speed") ? distance / this.Number("speed", 1.0) : this.Number("time", 1.0);
 	}
@@ -257,12 +259,7 @@ public class iTween : MonoBehaviour
 		{
 			return Vector3.LerpUnclamped(this.from, this.to, share);
 		}
-		float total = 0f;
-		for (int i = 1; i < this.path.Length; i++)
-		{
-			total += (this.path[i] - this.path[i - 1]).magnitude;
-		}
-		float left = share * total;
+		float left = share * this.pathLength;
 		for (int i = 1; i < this.path.Length; i++)
 		{
 			float leg = (this.path[i] - this.path[i - 1]).magnitude;
