@@ -50,6 +50,7 @@ public class CaptureScrn : MonoBehaviour
 		string filename = "screenshot.png";
 		Debug.Log("Inside the capture screen");
 		ScreenCapture.CaptureScreenshot(filename);
+		base.Invoke("enableButtons", 1f);
 		Debug.Log("Application Data-->" + Application.persistentDataPath);
 	}
 

@@ -40,8 +40,8 @@ public class gameplay : MonoBehaviour
 	public GameObject text;
 
 	/// <summary>
-	/// Running total for this level. It starts at the value set on the component and grows with
-	/// each rewarded pick.
+	/// Running coin total. It starts at the stored "coins" value, grows with each rewarded pick,
+	/// and is stored again when Home is pressed.
 	/// </summary>
 	public int coins;
 	private string lastResponse;
@@ -80,7 +80,7 @@ public class gameplay : MonoBehaviour
 		GameManager.Instance.test4 = false;
 		GameManager.Instance.test5 = false;
 		GameManager.Instance.test6 = false;
-		PlayerPrefs.GetInt ("coins");
+		coins = PlayerPrefs.GetInt ("coins");
 		// Shows the stored coin total. PlayerPrefs.GetInt returns 0 when the "coins" key has never
 		// been set, and the empty-string concatenation turns the int into label text.
 		text.GetComponent<tk2dTextMesh> ().text = PlayerPrefs.GetInt ("coins") + "";
@@ -1360,7 +1360,8 @@ public class gameplay : MonoBehaviour
 	/// <summary>
 	/// Unlocks by build index. Levels 5 to 16 map to keys "unlocking1" to "unlocking12", and each
 	/// key stores its own number. For example, level 5 writes "unlocking1" = 1, and level 16 writes
-	/// "unlocking12" = 12. Any other build index writes nothing before scene 1 loads.
+	/// "unlocking12" = 12. Any other build index writes no key. The coin total is stored under
+	/// "coins" from every level before scene 1 loads.
 	/// </summary>
 	void Homebtnaction()
 	{
@@ -1412,6 +1413,7 @@ public class gameplay : MonoBehaviour
 		{
 			PlayerPrefs.SetInt ("unlocking12", 12);
 		}
+		PlayerPrefs.SetInt ("coins", coins);
 		// Loads the scene at build index 1. This happens from every level, whether or not a key
 		// was written above.
 		Application.LoadLevel (1);

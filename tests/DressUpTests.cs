@@ -125,6 +125,10 @@ namespace Tests
 			string shot = File.ReadAllText(Path.Combine(this.data, "screenshot.png"));
 			Assert.StartsWith("scene 9\n", shot);
 			Assert.DoesNotContain("camerabtn", shot);
+			this.Run("wait 1");
+			Assert.NotNull(Find("Home"));
+			this.Run("click Home");
+			Assert.Equal(1, Application.loadedLevel);
 		}
 
 		private void FinishLevelUpToPreview()
@@ -155,9 +159,11 @@ namespace Tests
 		[Fact]
 		public void StoredCoinTotalIsShownAtTheStart()
 		{
-			PlayerPrefs.SetInt("coins", 340);
-			this.Run("load 5");
-			Assert.Equal("340", Get<tk2dTextMesh>("text").text);
+			this.FinishLevel(5, "click dressbtn", "click dress2", "click dress3");
+			this.Run("click level1", "click scene2");
+			Assert.Equal("220", Get<tk2dTextMesh>("text").text);
+			this.Run("click dressbtn", "click dress1");
+			Assert.Equal(230, Coins);
 		}
 
 		[Fact]

@@ -64,11 +64,13 @@ namespace Tests
 		}
 
 		/// <summary>
-		/// Plays a dress-up level to its end: all six categories, preview, home.
+		/// Plays a dress-up level to its end: the given picks, all six categories, preview, home.
 		/// </summary>
-		protected void FinishLevel(int buildIndex)
+		protected void FinishLevel(int buildIndex, params string[] picks)
 		{
-			this.Run("load " + buildIndex, "click dressbtn", "click shirtbtn", "click pentbtn", "click shoesbtn", "click glasessbtn", "click bagbtn", "wait 0.1", "click nextbtn", "wait 1.1", "click Home");
+			this.Run("load " + buildIndex);
+			this.Run(picks);
+			this.Run("click dressbtn", "click shirtbtn", "click pentbtn", "click shoesbtn", "click glasessbtn", "click bagbtn", "wait 0.1", "click nextbtn", "wait 1.1", "click Home");
 		}
 	}
 }
