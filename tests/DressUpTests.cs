@@ -110,7 +110,7 @@ namespace Tests
 		[Fact]
 		public void CameraSavesAScreenshot()
 		{
-			this.FinishLevelUpToPreview();
+			this.PlayToPreview(9);
 			this.Run("click camerabtn");
 			string shot = Directory.GetFiles(this.data, "Screenshot_*.png").Single();
 			Assert.Contains("camerabtn", File.ReadAllText(shot));
@@ -119,7 +119,7 @@ namespace Tests
 		[Fact]
 		public void CaptureButtonHidesTheButtonsAndSavesScreenshotPng()
 		{
-			this.FinishLevelUpToPreview();
+			this.PlayToPreview(9);
 			this.Run("click capture");
 			Assert.Null(Find("buttons"));
 			string shot = File.ReadAllText(Path.Combine(this.data, "screenshot.png"));
@@ -129,11 +129,6 @@ namespace Tests
 			Assert.NotNull(Find("Home"));
 			this.Run("click Home");
 			Assert.Equal(1, Application.loadedLevel);
-		}
-
-		private void FinishLevelUpToPreview()
-		{
-			this.Run("load 9", "click dressbtn", "click shirtbtn", "click pentbtn", "click shoesbtn", "click glasessbtn", "click bagbtn", "click nextbtn", "wait 1.1");
 		}
 
 		[Fact]

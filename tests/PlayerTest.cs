@@ -64,13 +64,22 @@ namespace Tests
 		}
 
 		/// <summary>
-		/// Plays a dress-up level to its end: the given picks, all six categories, preview, home.
+		/// Plays a dress-up level up to its preview: the given picks, all six categories, preview.
 		/// </summary>
-		protected void FinishLevel(int buildIndex, params string[] picks)
+		protected void PlayToPreview(int buildIndex, params string[] picks)
 		{
 			this.Run("load " + buildIndex);
 			this.Run(picks);
-			this.Run("click dressbtn", "click shirtbtn", "click pentbtn", "click shoesbtn", "click glasessbtn", "click bagbtn", "wait 0.1", "click nextbtn", "wait 1.1", "click Home");
+			this.Run("click dressbtn", "click shirtbtn", "click pentbtn", "click shoesbtn", "click glasessbtn", "click bagbtn", "wait 0.1", "click nextbtn", "wait 1.1");
+		}
+
+		/// <summary>
+		/// Plays a dress-up level to its end: up to its preview, then home.
+		/// </summary>
+		protected void FinishLevel(int buildIndex, params string[] picks)
+		{
+			this.PlayToPreview(buildIndex, picks);
+			this.Run("click Home");
 		}
 	}
 }
