@@ -306,13 +306,13 @@ namespace UnityEngine
 			}
 			else if (obj is Component c)
 			{
-				if (c is MonoBehaviour script && script.awake && script.enabled && c.gameObject.activeInHierarchy)
+				if (c is MonoBehaviour script)
 				{
-					Call(script, "OnDisable");
-				}
-				if (c is MonoBehaviour stopped)
-				{
-					StopScript(stopped);
+					if (script.awake && script.enabled && c.gameObject.activeInHierarchy)
+					{
+						Call(script, "OnDisable");
+					}
+					StopScript(script);
 				}
 				c.destroyed = true;
 				c.gameObject.components.Remove(c);
