@@ -12,7 +12,7 @@ public class CaptureScrn : MonoBehaviour
 		{
 			if (CaptureScrn.instance == null)
 			{
-				CaptureScrn.instance = new CaptureScrn();
+				CaptureScrn.instance = Object.FindObjectOfType<CaptureScrn>();
 			}
 			return CaptureScrn.instance;
 		}

@@ -833,9 +833,9 @@ public class DDrag : MonoBehaviour
                     if ((GameObject.Find("b1").GetComponent<tk2dSprite>().color.a) <= .1f)
                     {
 
-                        if (GameObject.Find("BLOWERSOUND").GetComponent<AudioSource>().isPlaying)
+                        if (GameObject.Find("machinesound").GetComponent<AudioSource>().isPlaying)
                         {
-                            GameObject.Find("BLOWERSOUND").GetComponent<AudioSource>().Stop();
+                            GameObject.Find("machinesound").GetComponent<AudioSource>().Stop();
                         }
                         GameObject.Find("tool4Particles").GetComponent<ParticleSystem>().Stop();
                         // Left at 0.23 alpha instead of 0, so a faint trace of the sprite stays
@@ -851,9 +851,9 @@ public class DDrag : MonoBehaviour
                     if ((GameObject.Find("b2").GetComponent<tk2dSprite>().color.a) <= .1f)
                     {
 
-                        if (GameObject.Find("BLOWERSOUND").GetComponent<AudioSource>().isPlaying)
+                        if (GameObject.Find("machinesound").GetComponent<AudioSource>().isPlaying)
                         {
-                            GameObject.Find("BLOWERSOUND").GetComponent<AudioSource>().Stop();
+                            GameObject.Find("machinesound").GetComponent<AudioSource>().Stop();
                         }
                         GameObject.Find("tool4Particles").GetComponent<ParticleSystem>().Stop();
                         GameObject.Find("b2").GetComponent<tk2dSprite>().color = new Color(1, 1, 1, 0.23f);
@@ -868,9 +868,9 @@ public class DDrag : MonoBehaviour
                     if ((GameObject.Find("b3").GetComponent<tk2dSprite>().color.a) <= .1f)
                     {
 
-                        if (GameObject.Find("BLOWERSOUND").GetComponent<AudioSource>().isPlaying)
+                        if (GameObject.Find("machinesound").GetComponent<AudioSource>().isPlaying)
                         {
-                            GameObject.Find("BLOWERSOUND").GetComponent<AudioSource>().Stop();
+                            GameObject.Find("machinesound").GetComponent<AudioSource>().Stop();
                         }
                         GameObject.Find("tool4Particles").GetComponent<ParticleSystem>().Stop();
                         GameObject.Find("b3").GetComponent<tk2dSprite>().color = new Color(1, 1, 1, 0.23f);
@@ -884,9 +884,9 @@ public class DDrag : MonoBehaviour
                     if ((GameObject.Find("b4").GetComponent<tk2dSprite>().color.a) <= .1f)
                     {
 
-                        if (GameObject.Find("BLOWERSOUND").GetComponent<AudioSource>().isPlaying)
+                        if (GameObject.Find("machinesound").GetComponent<AudioSource>().isPlaying)
                         {
-                            GameObject.Find("BLOWERSOUND").GetComponent<AudioSource>().Stop();
+                            GameObject.Find("machinesound").GetComponent<AudioSource>().Stop();
                         }
                         GameObject.Find("tool4Particles").GetComponent<ParticleSystem>().Stop();
                         GameObject.Find("b4").GetComponent<tk2dSprite>().color = new Color(1, 1, 1, 0.23f);
@@ -1740,16 +1740,16 @@ public class DDrag : MonoBehaviour
             gameObject.transform.position = new Vector2(curposition.x, curposition.y);
         }
 
-        // Adds back the idle pulse removed on press. It is added on every release of these names.
-        if (gameObject.transform.name == "tool2")
+        // Adds back the idle pulse removed on press, unless the object still has one.
+        if (gameObject.transform.name == "tool2" && GameObject.Find("tool2").GetComponent<ScaleBtnEffect12>() == null)
         {
             GameObject.Find("tool2").AddComponent<ScaleBtnEffect12>();
         }
-        if (gameObject.transform.name == "tool3")
+        if (gameObject.transform.name == "tool3" && GameObject.Find("tool3").GetComponent<ScaleBtnEffect12>() == null)
         {
             GameObject.Find("tool3").AddComponent<ScaleBtnEffect12>();
         }
-        if (gameObject.transform.name == "tool5")
+        if (gameObject.transform.name == "tool5" && GameObject.Find("tool5").GetComponent<ScaleBtnEffect12>() == null)
         {
             GameObject.Find("tool5").AddComponent<ScaleBtnEffect12>();
         }

@@ -1,9 +1,7 @@
-using UnityEngine;
-
 /// <summary>
 /// The one shared instance that the scenes' scripts set and read their progress flags on.
 /// </summary>
-public class GameManager : MonoBehaviour
+public class GameManager
 {
 	private static GameManager instance;
 

@@ -132,6 +132,14 @@ namespace Tests
 		}
 
 		[Fact]
+		public void CaptureScrnInstanceIsTheSceneOne()
+		{
+			this.PlayToPreview(9);
+			CaptureScrn.Instance.CaptureButtonUp();
+			Assert.Null(Find("buttons"));
+		}
+
+		[Fact]
 		public void HomeSavesTheUnlockAndTheNextLevelIsThenOpen()
 		{
 			this.FinishLevel(5);

@@ -22,6 +22,22 @@ namespace UnityEngine
 				Engine.destroyQueue.Add(obj);
 			}
 		}
+
+		/// <summary>
+		/// The first script of that type on an active object of the loaded scene, else null.
+		/// </summary>
+		public static T FindObjectOfType<T>() where T : Object
+		{
+			foreach (GameObject go in Engine.objects)
+			{
+				T found = go.GetComponent<T>();
+				if (found != null && go.activeInHierarchy)
+				{
+					return found;
+				}
+			}
+			return null;
+		}
 	}
 
 	public class GameObject : Object
